@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+using LANBERO.Payments.Contexts;
+
+namespace LANBERO.Payments.ViewModels;
+public class PaymentViewModel
+{
+    //The name of the view for the component
+    public string? ViewName { get; set; }
+    public PaymentSessionContext? SessionContext { get; set; }
+    public string? SessionId { get; set; }
+    public string ViewLayout { get; set; } = "_Layout";
+}
