@@ -2,7 +2,6 @@ using Data.SQL.Service;
 using DataContext.EF.Library;
 using DataContext.EF.Library.Interfaces;
 using LANBERO.Payments.SQL.Entities;
-using LANBERO.Shared.ViewContext.Library;
 
 namespace LANBERO.Payments.Services;
 

@@ -1,7 +1,6 @@
 using Data.SQL.Service;
 using DataContext.EF.Library;
 using LANBERO.Payments.SQL.Entities;
-using LANBERO.Shared.ViewContext.Library;
 
 namespace LANBERO.Payments.Services;
 

@@ -1,5 +1,4 @@
 using DataContext.EF.Library;
-using DataContext.EF.Library.Infrustructure;
 using DataContext.EF.Library.Interfaces;
 using LANBERO.Payments.Services;
 using LANBERO.Payments.SQL.Entities;

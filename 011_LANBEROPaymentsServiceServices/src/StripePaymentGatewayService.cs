@@ -8,11 +8,9 @@ using LANBERO.Payments.SQL.Entities;
 using LANBERO.Payments.Services;
 using LANBERO.Payments.ViewModels;
 using DataContext.EF.Library;
-using DataContext.EF.Library.Infrustructure;
 using DataContext.EF.Library.Interfaces;
 using System.Collections.Generic;
 using Microsoft.AspNetCore.JsonPatch;
-using LANBERO.Payments.InputModels;
 
 namespace LANBERO.Payments.Service.Services;
 
@@ -197,7 +195,7 @@ public class StripePaymentGatewayService : PaymentGatewayServiceBase<StripePayme
         var options = new SetupIntentCreateOptions()
         {
             Customer = customerId,
-            PaymentMethodTypes = new List<string>()
+            AllowedPaymentMethodTypes = new List<string>()
             {
                 "card"
             }

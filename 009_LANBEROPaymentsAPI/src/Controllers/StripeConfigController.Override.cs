@@ -1,13 +1,9 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using ServiceUtility.Constants;
 using System;
 using System.Threading.Tasks;
 using LANBERO.Domain.Service.Extensions;
 using LANBERO.Payments.Constants;
-using LANBERO.Payments.Models;
-using LANBERO.Payments.Models.Paging;
-using LANBERO.Payments.Providers.ApplicationUser.Interfaces;
 using LANBERO.Payments.Providers.UserSession.Interfaces;
 using LANBERO.Payments.Service.Services;
 using LANBERO.Payments.SQL.Entities;

@@ -1,17 +1,11 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using ServiceUtility.Constants;
 using System;
 using System.IO;
 using System.Net.WebSockets;
 using System.Threading.Tasks;
 using LANBERO.Domain.Service.Extensions;
-using LANBERO.Payments.API.Controllers.Base;
 using LANBERO.Payments.Contexts;
-using LANBERO.Payments.Models;
-using LANBERO.Payments.Models.Paging;
-using LANBERO.Payments.Providers.ApplicationUser.Interfaces;
-using LANBERO.Payments.Providers.RoleManager.Interfaces;
 using LANBERO.Payments.Providers.Services.Interfaces;
 using LANBERO.Payments.Providers.UserSession.Interfaces;
 using LANBERO.Payments.Service.Services;
@@ -31,12 +25,13 @@ namespace LANBERO.Payments.API.Controllers
         [ProducesResponseType(404)]
         public virtual async Task<IActionResult> WebHook([FromBody] object requestBody)
         {
+            HttpContext.Request.Body.Position = 0;
             var json = await new StreamReader(HttpContext.Request.Body).ReadToEndAsync();
             try
             {
                 var stripeEvent = EventUtility.ConstructEvent(json, Request.Headers["Stripe-Signature"], endpointSecret, 300L, true);
 
-                if (stripeEvent.Type != Events.PaymentIntentSucceeded)
+                if (stripeEvent.Type != EventTypes.PaymentIntentSucceeded)
                 {
                     Console.WriteLine("Unhandled event type: {0}", stripeEvent.Type);
                 }

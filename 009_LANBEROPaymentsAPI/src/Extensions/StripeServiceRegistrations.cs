@@ -1,16 +1,11 @@
 using DataContext.EF.Library;
-using DataContext.EF.Library.Enums;
 using DataContext.EF.Library.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
 using Data.SQL.Service;
-using LANBERO.Payments.Models;
 using LANBERO.Payments.Providers.DataSeed;
-using LANBERO.Payments.Providers.DataSeed.Interfaces;
 using LANBERO.Payments.Service.Services;
-using LANBERO.Payments.Service.Services.PaymentInitializations;
 using LANBERO.Payments.SQL.Entities;
 using Stripe;
-using LANBERO.Payments.Service.Services.EventHandlers;
 using LANBERO.Payments.Providers.Services.Interfaces;
 
 namespace LANBERO.Payments.API.Extensions
@@ -21,6 +16,11 @@ namespace LANBERO.Payments.API.Extensions
         {
             services.AddScoped<RepositoryBase<StripePaymentType>>();
             services.AddScoped<StripeConfigurationService>();
+            services.AddScoped<StripeBillingService>();
+            services.AddScoped<StripeTransactionService>();
+            services.AddScoped<StripePaymentTypeService>();
+            services.AddScoped<StripeCustomerService>();
+            services.AddScoped<StripePaymentGatewayService>();
         }
     }
 }

@@ -1,9 +1,7 @@
 using DataContext.EF.Library.Interfaces;
 using System.Threading.Tasks;
 using LANBERO.Payments.Providers.DataSeed;
-using LANBERO.Payments.Providers.DataSeed.Interfaces;
 using LANBERO.Payments.Service.Services;
-using LANBERO.Payments.Service.Services.PaymentInitializations;
 using LANBERO.Payments.SQL.Entities;
 
 namespace LANBERO.Payments.API.Providers.DataSeed
