@@ -7,7 +7,7 @@ namespace PaymentSessionOwner;
 /// <summary>
 /// One payment session as the owning application describes it; Amount is in minor units.
 /// </summary>
-public class SessionFileEntry
+internal class SessionFileEntry
 {
     public string Name { get; set; }
     public string Email { get; set; }

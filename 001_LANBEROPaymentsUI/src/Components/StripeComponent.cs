@@ -6,7 +6,6 @@ using LANBERO.UI.Templates.Extensions;
 using LANBERO.Payments.ViewModels;
 using LANBERO.UI.Templates.Services.Interfaces;
 using Microsoft.AspNetCore.Mvc;
-using LANBERO.Payments.Stripe.ViewModels;
 using LANBERO.Payments.UI.ViewModels;
 using System.Web;
 using LANBERO.Payments.UI.Providers.Constants;

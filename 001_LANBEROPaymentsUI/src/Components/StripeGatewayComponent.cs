@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using LANBERO.Payments.Stripe.ViewModels;
 using LANBERO.Payments.ViewModels;
 using LANBERO.UI.Templates.Contexts;
 using LANBERO.UI.Templates.Extensions;

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
 using LANBERO.Payments.Contexts;
-using LANBERO.Payments.Stripe.ViewModels;
 using LANBERO.Payments.UI.Providers.Constants;
 using LANBERO.Payments.ViewModels;
 using LANBERO.UI.Templates.Contexts;

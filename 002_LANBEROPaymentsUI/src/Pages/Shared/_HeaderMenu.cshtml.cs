@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.Payments.UI.Pages.Shared.Pages_Shared__HeaderMenu), @"mvc.1.0.view", @"/Pages/Shared/_HeaderMenu.cshtml")]
 
 namespace LANBERO.Payments.UI.Pages.Shared
 {

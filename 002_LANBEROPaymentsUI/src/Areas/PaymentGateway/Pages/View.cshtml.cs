@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.Payments.UI.Areas.PaymentGateway.Pages.Areas_PaymentGateway_Pages_View), @"mvc.1.0.razor-page", @"/Areas/PaymentGateway/Pages/View.cshtml")]
 
 namespace LANBERO.Payments.UI.Areas.PaymentGateway.Pages
 {
@@ -8,9 +9,7 @@ namespace LANBERO.Payments.UI.Areas.PaymentGateway.Pages
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using LANBERO.Payments.ViewModels;
-    using LANBERO.Payments.UI.Areas.PaymentGateway.ViewComponents;
     using LANBERO.UI.Templates.PageModels;
-    using LANBERO.UI.Templates.ViewModels;
     using LANBERO.Payments.UI.Areas.PaymentGateway.Pages;
 
     /// <summary>
