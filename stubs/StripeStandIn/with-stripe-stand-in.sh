@@ -6,7 +6,7 @@ set -u
 here=$(cd "$(dirname "$0")" && pwd)
 port=${STRIPE_STAND_IN_PORT:-12111}
 dir=$(mktemp -d)
-dotnet "$here/bin/Debug/net10.0/StripeStandIn.dll" --ProxyPort "$port" --CertFile "$dir/stripe.pem" &
+dotnet "$here/bin/Debug/net10.0/StripeStandIn.dll" --ProxyPort "$port" --CertFile "$dir/stripe.pem" --Logging:LogLevel:Default=Warning &
 standin=$!
 for _ in $(seq 120); do [ -s "$dir/stripe.pem" ] || ! kill -0 $standin 2>/dev/null && break; sleep 0.5; done
 [ -s "$dir/stripe.pem" ] || { echo "the Stripe stand-in did not start" >&2; exit 1; }
