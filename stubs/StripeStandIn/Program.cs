@@ -68,7 +68,7 @@ app.MapGet("/v1/customers/search", (HttpContext context) =>
 
 app.MapPost("/v1/customers", async (HttpContext context) =>
 {
-    var form = await context.Request.ReadFormAsync();
+    var form = await Form(context);
     var customer = NewObject("customer", "cus_");
     customer["email"] = form["email"].ToString();
     customer["name"] = form["name"].ToString();
@@ -80,7 +80,7 @@ app.MapPost("/v1/customers", async (HttpContext context) =>
 
 app.MapPost("/v1/payment_intents", async (HttpContext context) =>
 {
-    var form = await context.Request.ReadFormAsync();
+    var form = await Form(context);
     if (!long.TryParse(form["amount"], out var amount) || amount < 1 || string.IsNullOrEmpty(form["currency"]))
     {
         await Error(context, 400, "A positive amount and a currency are required.");
@@ -111,7 +111,7 @@ app.MapPost("/v1/payment_intents/{id}/confirm", async (HttpContext context, stri
         await Error(context, 404, $"No such payment_intent: '{id}'");
         return;
     }
-    var form = await context.Request.ReadFormAsync();
+    var form = await Form(context);
     intent["payment_method"] = Optional(form["payment_method"]) ?? intent["payment_method"] ?? $"pm_{Guid.NewGuid():N}";
     intent["status"] = "succeeded";
     await context.Response.WriteAsJsonAsync(intent);
@@ -119,7 +119,7 @@ app.MapPost("/v1/payment_intents/{id}/confirm", async (HttpContext context, stri
 
 app.MapPost("/v1/setup_intents", async (HttpContext context) =>
 {
-    var form = await context.Request.ReadFormAsync();
+    var form = await Form(context);
     var intent = NewObject("setup_intent", "seti_");
     intent["client_secret"] = $"{intent["id"]}_secret_{Guid.NewGuid():N}";
     intent["customer"] = Optional(form["customer"]);
@@ -153,6 +153,9 @@ static Dictionary<string, object> NewObject(string kind, string prefix) => new()
     ["created"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
     ["livemode"] = false,
 };
+
+static async Task<IFormCollection> Form(HttpContext context) =>
+    context.Request.HasFormContentType ? await context.Request.ReadFormAsync() : FormCollection.Empty;
 
 static string Optional(Microsoft.Extensions.Primitives.StringValues value) => string.IsNullOrEmpty(value) ? null : value.ToString();
 
