@@ -1,6 +1,4 @@
 using System.Net;
-using System.Text.Json;
-using System.Web;
 using LANBERO.Payments.SQL.Entities;
 using Stripe;
 using Xunit;
