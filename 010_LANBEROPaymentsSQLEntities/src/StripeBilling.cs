@@ -27,8 +27,9 @@ namespace LANBERO.Payments.SQL.Configurations
         {
             BillingSessionConfiguration.ConfigureEntity<T>(builder);
 
-            // Both values are required; the client secret allows up to 350 characters.
-            builder.Property(p => p.StripeCustomerId).HasMaxLength(250).IsRequired();
+            // The client secret is required and allows up to 350 characters; the customer is set
+            // only for recurring payments.
+            builder.Property(p => p.StripeCustomerId).HasMaxLength(250).IsRequired(false);
             builder.Property(p => p.ClientSecret).HasMaxLength(350).IsRequired();
             // Index supports finding billing sessions by the provider's customer id.
             builder.HasIndex(i => i.StripeCustomerId);

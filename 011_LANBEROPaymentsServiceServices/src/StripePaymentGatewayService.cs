@@ -37,10 +37,16 @@ public class StripePaymentGatewayService : PaymentGatewayServiceBase<StripePayme
     public async Task<bool> ConfirmPayment(StripePaymentConfirmationViewModel confirmationViewModel)
     {
         // The session must match both the session id and the intent client secret, so a caller
-        // cannot close a session knowing only one of them.
+        // cannot close a session knowing only one of them, and must still be open, so a payment is
+        // recorded once.
         ServiceResult<StripeBilling> billingSession = await this.stripeBillingService.GetAsync(
             x => x.SessionId == confirmationViewModel.SessionId &&
-            x.ClientSecret == confirmationViewModel.IntentClientSecret);
+            x.ClientSecret == confirmationViewModel.IntentClientSecret && !x.SessionClossed);
+
+        if (billingSession.Data == null)
+        {
+            return false;
+        }
 
         var config = await this.stripePaymentTypeService.GetAsync(
             x => x.Id == billingSession.Data.PaymentTypeId);
@@ -171,8 +177,14 @@ public class StripePaymentGatewayService : PaymentGatewayServiceBase<StripePayme
             clientContext.PaymentIntentId = intent.Id;
             clientContext.PaymentIntentStatus = intent.Status;
         }
-        catch (StripeException s)
-        { }
+        catch (StripeException s) when (s.StripeError?.PaymentIntent != null)
+        {
+            // A declined card leaves the intent for the payer to pay with another card; any other
+            // refusal is passed on, so no session is recorded without a client secret.
+            clientContext.ClientSecret = s.StripeError.PaymentIntent.ClientSecret;
+            clientContext.PaymentIntentId = s.StripeError.PaymentIntent.Id;
+            clientContext.PaymentIntentStatus = s.StripeError.PaymentIntent.Status;
+        }
 
         await stripeBillingService.CreateAsync(new()
         {

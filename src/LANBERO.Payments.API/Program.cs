@@ -10,8 +10,10 @@ using LANBERO.Payments.Providers.UserSession;
 using LANBERO.Payments.Providers.UserSession.Interfaces;
 using LANBERO.Payments.Services;
 using LANBERO.Payments.SQL.Entities;
+using Microsoft.AspNetCore.Authentication;
 using Microsoft.EntityFrameworkCore;
 using PaymentSessionOwner;
+using PortalSignIn;
 
 var builder = WebApplication.CreateBuilder(args);
 
@@ -22,6 +24,9 @@ builder.Services.AddScoped(_ => new EntityDatabaseContext(
     typeof(PaymentGateway).Assembly));
 builder.Services.AddScoped<IUnitOfWork<EntityDatabaseContext>, UnitOfWork<EntityDatabaseContext>>();
 builder.Services.AddScoped<PaymentGatewayService>();
+builder.Services.AddHttpContextAccessor();
+builder.Services.AddAuthentication(AdminKeySignInHandler.SchemeName)
+    .AddScheme<AuthenticationSchemeOptions, AdminKeySignInHandler>(AdminKeySignInHandler.SchemeName, null);
 builder.Services.AddScoped<IPaymentAdminUserSession, PaymentAdminUserSession>();
 builder.Services.AddSingleton<IPaymentGatewayViewModelMapper, PaymentGatewayViewModelMapper>();
 builder.Services.AddSingleton<IPaymentSessionService, SessionFilePaymentSessionService>();
@@ -47,6 +52,7 @@ app.Use((context, next) =>
     context.Request.EnableBuffering();
     return next();
 });
+app.UseAuthentication();
 app.MapControllers();
 app.Run();
 

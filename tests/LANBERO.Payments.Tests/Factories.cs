@@ -8,6 +8,7 @@ using LANBERO.Payments.SQL.Entities;
 using LANBERO.Payments.UI.Components;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using PaymentSessionOwner;
 
@@ -24,6 +25,15 @@ public class ApiFactory : WebApplicationFactory<PaymentGatewayController>
     {
         builder.UseSetting("ConnectionStrings:Payments", $"Data Source={DatabaseFile}");
         builder.UseSetting("PaymentSessionsFile", Path.Combine(AppContext.BaseDirectory, "sessions.json"));
+    }
+
+    /// <summary>
+    /// Clients call as the payment admin that the API's sign-in stand-in knows.
+    /// </summary>
+    protected override void ConfigureClient(HttpClient client)
+    {
+        base.ConfigureClient(client);
+        client.DefaultRequestHeaders.Authorization = new("Bearer", Services.GetRequiredService<IConfiguration>()["PaymentAdminKey"]);
     }
 
     public T Query<T>(Func<EntityDatabaseContext, T> query)

@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Http.Json;
 using System.Text;
 using System.Text.Json;
+using LANBERO.Payments.SQL.Entities;
 using Xunit;
 
 namespace LANBERO.Payments.Tests;
@@ -40,6 +41,26 @@ public class StripeConfigApiTests : IClassFixture<ApiFactory>
         Assert.False(stale.GetProperty("succeeded").GetBoolean());
         stored = (await client.GetFromJsonAsync<JsonElement>(url)).GetProperty("data");
         Assert.Equal("pk_test_first", stored.GetProperty("publicKey").GetString());
+    }
+
+    [Theory]
+    [InlineData(null)]
+    [InlineData("Bearer not-the-admin-key")]
+    public async Task Gateways_and_settings_are_refused_to_a_caller_not_signed_in_as_payment_admin(string authorization)
+    {
+        var client = api.Server.CreateClient();
+        if (authorization != null)
+        {
+            client.DefaultRequestHeaders.Add("Authorization", authorization);
+        }
+        var id = api.GatewayId("Stripe Payment");
+
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync("api/paymentgateway")).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync($"api/paymentgateway/{id}")).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync($"api/stripeconfig/{id}")).StatusCode);
+        var patch = await client.PatchAsJsonAsync($"api/stripeconfig/{id}", new { publicKey = "pk_test_anonymous", version = 1 });
+        Assert.Equal(HttpStatusCode.Unauthorized, patch.StatusCode);
+        Assert.NotEqual("pk_test_anonymous", api.Query(db => db.Set<StripePaymentType>().Single().PublicKey));
     }
 
     [Theory]

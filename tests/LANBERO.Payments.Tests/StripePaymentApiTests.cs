@@ -66,6 +66,7 @@ public class StripePaymentApiTests : IClassFixture<ApiFactory>, IAsyncLifetime
         var paid = await PayAsPayer(init.GetProperty("paymentIntentId").GetString());
 
         Assert.True((await Confirm("confirm-1", init)).GetBoolean());
+        Assert.False((await Confirm("confirm-1", init)).GetBoolean());
 
         var transaction = api.Query(db => db.Set<StripeTransaction>().Single(t => t.PaymentIntentId == paid.Id));
         Assert.Equal((1250m, "eur", "succeeded"), (transaction.Amount, transaction.Currency, transaction.Status));
@@ -81,14 +82,24 @@ public class StripePaymentApiTests : IClassFixture<ApiFactory>, IAsyncLifetime
     }
 
     [Fact]
-    public async Task Confirm_of_an_unpaid_intent_answers_false_and_records_nothing()
+    public async Task Confirm_of_an_unpaid_intent_or_an_unknown_session_answers_false_and_records_nothing()
     {
         var init = await api.PostJson("api/stripe/init", new { sessionId = "unpaid-1" });
 
         Assert.False((await Confirm("unpaid-1", init)).GetBoolean());
+        Assert.False((await Confirm("no-such-session", init)).GetBoolean());
         Assert.False(api.Query(db => db.Set<StripeTransaction>().Any(t => t.PaymentIntentId == init.GetProperty("paymentIntentId").GetString())));
         Assert.False(api.Query(db => db.Set<StripeBilling>().Single(b => b.SessionId == "unpaid-1").SessionClossed));
         Assert.DoesNotContain("unpaid-1", api.CompletedSessions);
+    }
+
+    [Fact]
+    public async Task Init_refused_by_the_provider_fails_and_records_no_billing_row()
+    {
+        var response = await api.CreateClient().PostAsJsonAsync("api/stripe/init", new { sessionId = "refused-1" });
+
+        Assert.False(response.IsSuccessStatusCode);
+        Assert.False(api.Query(db => db.Set<StripeBilling>().Any(b => b.SessionId == "refused-1")));
     }
 
     [Fact]
