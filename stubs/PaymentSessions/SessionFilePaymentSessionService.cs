@@ -35,10 +35,10 @@ public class SessionFilePaymentSessionService : IPaymentSessionService
         };
     }
 
-    public Task CompletePayment(string SessionId)
+    public Task CompletePayment(string sessionId)
     {
-        CompletedSessions.Enqueue(SessionId);
-        Console.WriteLine($"Payment session {SessionId} completed");
+        CompletedSessions.Enqueue(sessionId);
+        Console.WriteLine($"Payment session {sessionId} completed");
         return Task.CompletedTask;
     }
 }

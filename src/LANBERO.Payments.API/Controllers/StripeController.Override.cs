@@ -56,12 +56,12 @@ namespace LANBERO.Payments.API.Controllers
             {
                 return BadRequest();
             }
-            var paymentInitialize = await stripePaymentGatewayService.ConfirmPayment(model);
-            if (paymentInitialize)
+            var paymentConfirmed = await stripePaymentGatewayService.ConfirmPayment(model);
+            if (paymentConfirmed)
             {
                 await paymentSessionService.CompletePayment(model.SessionId);
             }
-            return Ok(paymentInitialize);
+            return Ok(paymentConfirmed);
         }
 
         [HttpPost("confirm-no-payment")]
@@ -96,12 +96,12 @@ namespace LANBERO.Payments.API.Controllers
             }
             var paymentContext = await paymentSessionService.GetSessionDetails(model.SessionId);
             paymentContext.SessionId = model.SessionId;
-            var StripPaymentContext = paymentContext as StripePaymentContext;
-            if (StripPaymentContext == null)
+            var stripePaymentContext = paymentContext as StripePaymentContext;
+            if (stripePaymentContext == null)
             {
                 return BadRequest();
             }
-            var paymentInitialize = await stripePaymentGatewayService.InitializePayment(StripPaymentContext, true);
+            var paymentInitialize = await stripePaymentGatewayService.InitializePayment(stripePaymentContext, true);
             return Ok(paymentInitialize);
         }
     }

@@ -28,7 +28,7 @@ namespace LANBERO.Payments.SQL.Entities
 
 namespace LANBERO.Payments.SQL.Configurations
 {
-    public class StripePaymentConfiguration : IEntityTypeConfiguration<StripePaymentType>
+    public class StripePaymentTypeConfiguration : IEntityTypeConfiguration<StripePaymentType>
     {
         public void Configure(EntityTypeBuilder<StripePaymentType> builder)
         {

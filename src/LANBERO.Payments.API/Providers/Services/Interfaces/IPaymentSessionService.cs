@@ -19,10 +19,10 @@ namespace LANBERO.Payments.Providers.Services.Interfaces
         /// <summary>
         /// Completes the payment.
         /// </summary>
-        /// <param name="SessionId">The session identifier.</param>
+        /// <param name="sessionId">The session identifier.</param>
         /// <returns>
         /// represents payment service result.
         /// </returns>
-        Task CompletePayment(string SessionId);
+        Task CompletePayment(string sessionId);
     }
 }
