@@ -40,7 +40,7 @@ namespace LANBERO.Payments.UI.Components
 
             // Both RedirectToComplete and the return address depend on the status being exactly
             // "succeeded".
-            var contentResult = View(new PaymentInitViewModel
+            return View(new PaymentInitViewModel
             {
                 ClientSecret = clientResult.ContextResult.ClientSecret,
                 PublishableKey = clientResult.ContextResult.ClientKey,
@@ -49,7 +49,6 @@ namespace LANBERO.Payments.UI.Components
                 Status = clientResult.ContextResult.PaymentIntentStatus,
                 RedirectToComplete = clientResult.ContextResult.PaymentIntentStatus?.Equals("succeeded") ?? false
             });
-            return contentResult;
         }
 
         string BuildReturnUrl(PaymentSessionContext sessionContext, StripeClientContext clientContext)
@@ -79,7 +78,7 @@ namespace LANBERO.Payments.UI.Components
                 // The query collection's ToString URL-encodes the values.
                 uriBuilder.Query = uriQuery.ToString();
 
-                return uriBuilder.ToString() ?? "";
+                return uriBuilder.ToString();
             }
 
             return sessionContext.ReturnUrl;

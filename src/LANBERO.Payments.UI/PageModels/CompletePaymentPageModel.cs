@@ -53,7 +53,7 @@ namespace LANBERO.Payments.UI.PageModels
                 // The post finishes before the redirect, so the API has the result when the
                 // completion page loads.
                 await httpClientService.PostAsync<bool>(HttpRequestContext.Builder
-                    .SetUrl($"api/stripe/confirm")
+                    .SetUrl($"{APIService.STRIPE_API_URL}/confirm")
                     .SetClientKey(APIService.API_CLIENT_NAME)
                     .SetModel(new StripePaymentConfirmationViewModel
                     {
@@ -67,7 +67,7 @@ namespace LANBERO.Payments.UI.PageModels
             {
                 // "aborted" is the status BuildReturnUrl sets when a succeeded intent has no id.
                 await httpClientService.PostAsync<bool>(HttpRequestContext.Builder
-                    .SetUrl($"api/stripe/confirm-no-payment")
+                    .SetUrl($"{APIService.STRIPE_API_URL}/confirm-no-payment")
                     .SetClientKey(APIService.API_CLIENT_NAME)
                     .SetModel(new StripePaymentConfirmationViewModel
                     {
@@ -82,7 +82,7 @@ namespace LANBERO.Payments.UI.PageModels
             var completeUrl = await paymentSession.GetCompleteUrl(SessionId);
 
             // The session id is appended so the completion page can find the same session.
-            return await Task.FromResult(Redirect($"{completeUrl.CompleteUrl}?sessionId={SessionId}"));
+            return Redirect($"{completeUrl.CompleteUrl}?sessionId={SessionId}");
         }
     }
 }

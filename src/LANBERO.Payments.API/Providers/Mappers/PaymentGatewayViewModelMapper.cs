@@ -63,14 +63,13 @@ namespace LANBERO.Payments.Providers.Mappers
         {
             // Mapping back always marks the gateway active and production ready, whatever the
             // source was, because the view model carries only id and name.
-            PaymentGateway paymentGateway = new PaymentGateway()
+            return new PaymentGateway()
             {
                 Id = view.Id,
                 Name = view.GatewayName,
                 IsActive = true,
                 IsProductionReady = true
             };
-            return paymentGateway;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace LANBERO.Payments.SQL.Configurations
             // BillingSession.
             builder.HasOne(p => p.BillingSession)
                 .WithMany()
-                .HasForeignKey(f=> (object)f.BillingSessionId);
+                .HasForeignKey(f=> f.BillingSessionId);
         }
     }
 }

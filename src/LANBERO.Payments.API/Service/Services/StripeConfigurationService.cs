@@ -24,10 +24,9 @@ public class StripeConfigurationService
     /// Looks up the settings by gateway id. When no record matches, the outcome is whatever the
     /// repository's GetAsync reports.
     /// </summary>
-    public async Task<ServiceResult<StripePaymentType>> GetConfigSettings(Guid gateWayId)
+    public async Task<ServiceResult<StripePaymentType>> GetConfigSettings(Guid gatewayId)
     {
-        ServiceResult<StripePaymentType> config = await this.stripeSettingsRepo.GetAsync((x) => x.PaymentGatewayId == gateWayId);
-        return config;
+        return await this.stripeSettingsRepo.GetAsync((x) => x.PaymentGatewayId == gatewayId);
     }
 
     public async Task<ServiceResult<bool>> PatchConfigSettings(StripePaymentType paymentType, StripeConfig config)

@@ -264,8 +264,8 @@ public class StripePaymentGatewayService : PaymentGatewayServiceBase<StripePayme
                 stripeCustomer = service.Create(createRequest);
             }
 
-            var erCustomer = await stripeCustomerService.GetAsync(x=> x.StripeCustormerId == stripeCustomer.Id);
-            if(erCustomer.Data == null)
+            var existingCustomer = await stripeCustomerService.GetAsync(x=> x.StripeCustormerId == stripeCustomer.Id);
+            if(existingCustomer.Data == null)
             {
                 await this.stripeCustomerService.CreateAsync(new ()
                 {
@@ -274,8 +274,7 @@ public class StripePaymentGatewayService : PaymentGatewayServiceBase<StripePayme
                 });
             }
             
-            // Task.FromResult adds nothing here; returning the id directly gives the same result.
-            return await Task.FromResult(stripeCustomer.Id);
+            return stripeCustomer.Id;
         }
         catch (System.Exception ex)
         { }
